@@ -1,0 +1,11 @@
+namespace Common
+{
+	/// <summary>
+	/// String has value 0, the default for an unassigned ResultCookieType.
+	/// </summary>
+	public enum ResultCookieType
+	{
+		String,
+		CookieCollection
+	}
+}
