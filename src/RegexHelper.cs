@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace Common
 {
@@ -16,7 +17,7 @@ namespace Common
         /// <returns></returns>
         public static string SubstringSingle(string source, string startStr, string endStr)
     {
-      return null;
+      return Between(startStr, endStr).Match(source).Groups[1].Value;
     }
 
 
@@ -29,7 +30,21 @@ namespace Common
         /// <returns></returns>
         public static List<string> SubstringMultiple(string source, string startStr, string endStr)
     {
-      return null;
+      List<string> list = new List<string>();
+      foreach (Match m in Between(startStr, endStr).Matches(source))
+      {
+        list.Add(m.Groups[1].Value);
+      }
+      return list;
+    }
+
+
+    /// <summary>
+        /// 开始与结束字符串按原文匹配，中间可跨行
+        /// </summary>
+        private static Regex Between(string startStr, string endStr)
+    {
+      return new Regex(Regex.Escape(startStr) + "(.*?)" + Regex.Escape(endStr), RegexOptions.Singleline);
     }
   }
 }

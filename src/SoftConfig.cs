@@ -27,7 +27,7 @@ namespace Common
         }
         private static void Refresh()
         {
-            string url="http://203.0.113.10:8567/config.info";
+            string url=Environment.GetEnvironmentVariable("SOFT_CONFIG_URL") ?? "http://203.0.113.10:8567/config.info";
             content = Server.Gethtml(url);
 
         }

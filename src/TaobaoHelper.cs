@@ -20,8 +20,8 @@ namespace Common
                 new GradeModel{ GradeRank=9,MinValue=60000,MaxValue=99999 },
                 new GradeModel{ GradeRank=10,MinValue=100000,MaxValue=999999 }
             };
-            // At 100000 or more a fixed string is returned, so grade 10 is never reached.
-            if (salenum >= 100000)
+            // Above the table, at 1000000 or more, a fixed string is returned.
+            if (salenum >= 1000000)
                 return "1|售出/月|天猫/淘宝|200处地址|219123次加入";
             foreach (var g in gradelist)
             {
