@@ -6,11 +6,11 @@ namespace Common
     {
         public static DateTime ConvertStringToDateTime(string timeStamp)
         {
-            DateTime dtStart = TimeZoneInfo.ConvertTime(new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc), TimeZoneInfo.Local);
+            DateTime dtStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             
             // Only the first 13 characters are parsed as milliseconds, giving local time; shorter
             // strings throw and extra digits are dropped.
-            DateTime dt = dtStart.AddMilliseconds(long.Parse(timeStamp.Substring(0, 13)));
+            DateTime dt = TimeZoneInfo.ConvertTime(dtStart.AddMilliseconds(long.Parse(timeStamp.Substring(0, 13))), TimeZoneInfo.Local);
 
             return dt;
         }

@@ -23,6 +23,19 @@ namespace Common.Tests
 
             Assert.InRange((DateTime.Now - dt).TotalSeconds, -1, 1);
             Assert.Throws<ArgumentOutOfRangeException>(() => TimeHelper.ConvertStringToDateTime("123456789012"));
+
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            try
+            {
+                Environment.SetEnvironmentVariable("TZ", "Europe/Berlin");
+                TimeZoneInfo.ClearCachedData();
+                Assert.Equal(new DateTime(2024, 7, 1, 14, 0, 0), TimeHelper.ConvertStringToDateTime("1719835200000"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
         }
 
         [Fact]
