@@ -6,13 +6,9 @@ namespace Common
     {
         public static DateTime ConvertStringToDateTime(string timeStamp)
         {
-            DateTime dtStart = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            
             // Only the first 13 characters are parsed as milliseconds, giving local time; shorter
             // strings throw and extra digits are dropped.
-            DateTime dt = TimeZoneInfo.ConvertTime(dtStart.AddMilliseconds(long.Parse(timeStamp.Substring(0, 13))), TimeZoneInfo.Local);
-
-            return dt;
+            return TimeZoneInfo.ConvertTime(DateTime.UnixEpoch.AddMilliseconds(long.Parse(timeStamp.Substring(0, 13))), TimeZoneInfo.Local);
         }
 
 
@@ -21,7 +17,7 @@ namespace Common
         /// </summary>  
         public static long GetTimestamp()
         {
-            TimeSpan ts = DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0);
+            TimeSpan ts = DateTime.UtcNow - DateTime.UnixEpoch;
             return Convert.ToInt64(ts.TotalMilliseconds);
         }
 
