@@ -39,8 +39,7 @@ namespace Common
             // calls return the same object.
             if (info == null)
             {
-                string content = SoftConfig.GetConfigContent();
-                 info = Newtonsoft.Json.JsonConvert.DeserializeObject<SoftInfo>(content);
+                info = Newtonsoft.Json.JsonConvert.DeserializeObject<SoftInfo>(GetConfigContent());
             }
             return info;
         }
